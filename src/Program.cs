@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace BackgroundWorker
+{
+	/// <summary>
+	/// Starts the light desk.
+	/// </summary>
+	static class Program
+	{
+		/// <summary>
+		/// The main entry point for the application.
+		/// </summary>
+		[STAThread]
+		static void Main()
+		{
+			Application.Run(new Form1());
+		}
+	}
+}
