@@ -21,7 +21,7 @@ namespace StageKit
 	public class StageKitController
 	{
 		/// <summary>
-		/// Opens the controller with the given number.
+		/// Takes the number of the controller to drive; the stand-in drives none and keeps no state.
 		/// </summary>
 		public StageKitController(int controllerNumber)
 		{
