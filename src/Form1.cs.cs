@@ -436,6 +436,7 @@ namespace BackgroundWorker
 			// backgroundFog
 			// 
 			this.backgroundFog.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundFog_DoWork);
+			this.backgroundFog.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundFog_RunWorkerCompleted);
 			// 
 			// fogStatus
 			// 
@@ -844,7 +845,7 @@ namespace BackgroundWorker
 		{
 			
 				controller.TurnStrobeOn(StrobeSpeed.Fast);
-				strobeStatus.Text = "Faster";		
+				strobeStatus.Text = "Fast";		
 			
 		}
 		private void strobeFaster_Click(object sender, System.EventArgs e)
@@ -1100,7 +1101,7 @@ namespace BackgroundWorker
 		private void fogOn_Click(object sender, System.EventArgs e)
 		{
 			// Zeroing the counter makes a running burst worker leave its loop after its current
-			// one-second sleep and call TurnFogOff.
+			// one-second sleep, leaving the fog on.
 			fogOnTime = 0;
 			controller.TurnFogOn();
 			fogStatus.Text = "On";
@@ -1128,11 +1129,22 @@ namespace BackgroundWorker
 			// one second later by a 5 second click leaves 2 + 5 = 7 seconds.
 			while (fogOnTime > 0) {
 				System.Threading.Thread.Sleep(1000);
-				fogOnTime = fogOnTime - 1;
-				fogStatus.Text = "On for " + fogOnTime;
+				int left = System.Threading.Interlocked.Decrement(ref fogOnTime);
+				// On, Off and Kill All zeroed the counter and set the fog and its status themselves.
+				if (left < 0)
+					return;
+				fogStatus.BeginInvoke(new MethodInvoker(delegate { fogStatus.Text = "On for " + left; }));
 			}
 
 			controller.TurnFogOff();
+		}
+		/// <summary>
+		/// Starts the fog worker again when a burst button added seconds after it left its loop.
+		/// </summary>
+		private void backgroundFog_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+		{
+			if (fogOnTime > 0)
+				backgroundFog.RunWorkerAsync();
 		}
 		/// <summary>
 		///Submit button to activate fog for 1 second, or add 1 second to background timer if "burst" is currently on already
@@ -1141,7 +1153,7 @@ namespace BackgroundWorker
 		{			
 			//if fog is on, add to the time and don't start a fresh background worker
 			if (fogOnTime > 0)
-				fogOnTime = fogOnTime + 1;
+				System.Threading.Interlocked.Add(ref fogOnTime, 1);
 			else 
 			{
 				//in case somebody multi clicks or something, just let the thread sleep and go 1 sec
@@ -1150,8 +1162,12 @@ namespace BackgroundWorker
 				System.Threading.Thread.Sleep(10);
 				fogOnTime = 1;
 				// Started only when the counter was 0; otherwise the seconds are added to the
-				// count of the worker already running.
-				backgroundFog.RunWorkerAsync();
+				// count of the worker already running. A worker that On, Off or Kill All stopped
+				// may still be in its last sleep: it counts these seconds, so the fog is turned on here.
+				if (backgroundFog.IsBusy)
+					controller.TurnFogOn();
+				else
+					backgroundFog.RunWorkerAsync();
 			}
 		}
 		/// <summary>
@@ -1161,14 +1177,17 @@ namespace BackgroundWorker
 		{		
 			//add 3 sec to running clock
 			if (fogOnTime > 0) 
-				fogOnTime = fogOnTime + 3;
+				System.Threading.Interlocked.Add(ref fogOnTime, 3);
 			else 
 			{
 				//sleep thread to catch all inputs and back ground timer to run for 3 sec
 				fogOnTime = 0;
 				System.Threading.Thread.Sleep(10);
 				fogOnTime = 3;
-				backgroundFog.RunWorkerAsync(); //start fog background thread, then keep run in it	
+				if (backgroundFog.IsBusy)
+					controller.TurnFogOn();
+				else
+					backgroundFog.RunWorkerAsync(); //start fog background thread, then keep run in it	
 			}
 		}
 		/// <summary>
@@ -1178,14 +1197,17 @@ namespace BackgroundWorker
 		{		
 			//add to current run clock
 			if (fogOnTime > 0) 
-				fogOnTime = fogOnTime + 5;
+				System.Threading.Interlocked.Add(ref fogOnTime, 5);
 			else 
 			{
 				//sleep thread to capture all inputs and call background timer for 5 sec
 				fogOnTime = 0;
 				System.Threading.Thread.Sleep(10);
 				fogOnTime = 5;
-				backgroundFog.RunWorkerAsync(); //start fog background	thread, while keep running
+				if (backgroundFog.IsBusy)
+					controller.TurnFogOn();
+				else
+					backgroundFog.RunWorkerAsync(); //start fog background	thread, while keep running
 			}
 		}
 	}

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -26,6 +27,8 @@ namespace BackgroundWorker.Tests
 		public Form1Tests()
 		{
 			Console.SetOut(output);
+			// As under a debugger: a control touched from a worker's thread throws.
+			Control.CheckForIllegalCrossThreadCalls = true;
 			form.Show();
 		}
 
@@ -153,7 +156,7 @@ namespace BackgroundWorker.Tests
 		[Theory]
 		[InlineData("strobeSlow", "strobe Slow", "Slow")]
 		[InlineData("strobeMiddle", "strobe Medium", "Medium")]
-		[InlineData("strobeFast", "strobe Fast", "Faster")]
+		[InlineData("strobeFast", "strobe Fast", "Fast")]
 		[InlineData("strobeFaster", "strobe Fastest", "Fastest")]
 		public void StrobeButtonsSendTheirSpeedAndOffStopsIt(string button, string line, string status)
 		{
@@ -197,7 +200,38 @@ namespace BackgroundWorker.Tests
 			Click(button, 2);
 			WaitFor(sent => Box("fogStatus") == "On for " + (2 * seconds - 1));
 			Click("fogOff");
-			Assert.Equal(new[] { "fog on", "fog off", "fog off" }, WaitQuiet(sent => sent.Count(line => line == "fog off") == 2));
+			Assert.Equal(new[] { "fog on", "fog off" }, WaitQuiet(sent => !FogWorkerBusy()));
+		}
+
+		[Fact]
+		public void FogOnDuringABurstKeepsTheFogOn()
+		{
+			Click("fog3Sec");
+			WaitFor(sent => sent.Contains("fog on"));
+			Click("fogOn");
+			Assert.Equal(new[] { "fog on", "fog on" }, WaitQuiet(sent => !FogWorkerBusy()));
+			Assert.Equal("On", Box("fogStatus"));
+			Click("fogOff");
+		}
+
+		/// <summary>
+		/// Clicked while the burst that Fog Off stopped still sleeps, a burst button turns the fog
+		/// on again and that worker counts its seconds.
+		/// </summary>
+		[Theory]
+		[InlineData("fog1Sec", 1)]
+		[InlineData("fog3Sec", 3)]
+		[InlineData("fog5Sec", 5)]
+		public void FogBurstClickedRightAfterFogOffRunsAgain(string button, int seconds)
+		{
+			Click("fog3Sec");
+			WaitFor(sent => sent.Contains("fog on"));
+			Click("fogOff");
+			Click(button);
+			WaitFor(sent => Box("fogStatus") == "On for " + (seconds - 1));
+			Assert.Equal(new[] { "fog on", "fog off", "fog on" }, Lines().Take(3));
+			Click("fogOff");
+			WaitQuiet(sent => !FogWorkerBusy());
 		}
 
 		[Fact]
@@ -211,8 +245,7 @@ namespace BackgroundWorker.Tests
 			WaitFor(sent => Lit(sent, "red") && Lit(sent, "green") && sent.Contains("fog on"));
 			int before = Lines().Length;
 			Click("killAll");
-			// killAll sends fog off at once, and the burst's worker once more as it ends.
-			string[] lines = WaitQuiet(sent => sent.Skip(before).Count(line => line == "fog off") == 2);
+			string[] lines = WaitQuiet(sent => sent.Skip(before).Contains("fog off") && !FogWorkerBusy());
 
 			Assert.Contains("strobe off", lines.Skip(before));
 			Assert.All(Colours, colour => Assert.Equal(Off, Leds(lines, colour).Last()));
@@ -227,6 +260,15 @@ namespace BackgroundWorker.Tests
 		private string Box(string name)
 		{
 			return form.Controls[name].Text;
+		}
+
+		/// <summary>
+		/// Whether the fog burst's worker still runs; it may end without a line.
+		/// </summary>
+		private bool FogWorkerBusy()
+		{
+			FieldInfo worker = typeof(Form1).GetField("backgroundFog", BindingFlags.NonPublic | BindingFlags.Instance);
+			return ((System.ComponentModel.BackgroundWorker)worker.GetValue(form)).IsBusy;
 		}
 
 		/// <summary>
