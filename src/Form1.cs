@@ -572,62 +572,62 @@ namespace BackgroundWorker
 		/// <summary>
 		/// Spin the lights in a circle at a speed based on user input
 		/// </summary>
-		/// <param name="k"></param>
-		/// <param name="g"></param>
-		public void lightsSpin(LedColor k, int g) {
+		/// <param name="color"></param>
+		/// <param name="delay"></param>
+		public void lightsSpin(LedColor color, int delay) {
 			// One call is a full sweep of 16 steps, eight LEDs turning on and then eight turning
-			// off, each followed by a g ms wait. A revolution therefore takes 16 * g ms, which is
+			// off, each followed by a delay ms wait. A revolution therefore takes 16 * delay ms, which is
 			// 800 ms at the starting 50. It always ends with all eight LEDs of the colour off.
-			k.Led1 = true;
+			color.Led1 = true;
 			// The whole shared display is sent, so every step also pushes whatever the other
 			// colour workers have set.
 			controller.DisplayLeds(display); // show the circle
-			System.Threading.Thread.Sleep(g); //wait for next, two can be shortened if delay is too good
-			k.Led2 = true;
+			System.Threading.Thread.Sleep(delay); //wait for next, two can be shortened if delay is too good
+			color.Led2 = true;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led3 = true;
+			System.Threading.Thread.Sleep(delay);
+			color.Led3 = true;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led4 = true;
+			System.Threading.Thread.Sleep(delay);
+			color.Led4 = true;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led5 = true;
+			System.Threading.Thread.Sleep(delay);
+			color.Led5 = true;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led6 = true;
+			System.Threading.Thread.Sleep(delay);
+			color.Led6 = true;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led7 = true;
+			System.Threading.Thread.Sleep(delay);
+			color.Led7 = true;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led8 = true;
+			System.Threading.Thread.Sleep(delay);
+			color.Led8 = true;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led1 = false;
+			System.Threading.Thread.Sleep(delay);
+			color.Led1 = false;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led2 = false;
+			System.Threading.Thread.Sleep(delay);
+			color.Led2 = false;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led3 = false;
+			System.Threading.Thread.Sleep(delay);
+			color.Led3 = false;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led4 = false;
+			System.Threading.Thread.Sleep(delay);
+			color.Led4 = false;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led5 = false;
+			System.Threading.Thread.Sleep(delay);
+			color.Led5 = false;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led6 = false;
+			System.Threading.Thread.Sleep(delay);
+			color.Led6 = false;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led7 = false;
+			System.Threading.Thread.Sleep(delay);
+			color.Led7 = false;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
-			k.Led8 = false;
+			System.Threading.Thread.Sleep(delay);
+			color.Led8 = false;
 			controller.DisplayLeds(display);
-			System.Threading.Thread.Sleep(g);
+			System.Threading.Thread.Sleep(delay);
 		}
 
 
@@ -924,8 +924,8 @@ namespace BackgroundWorker
 		/// <summary>
 		/// Toggles one randomly chosen LED of the given color
 		/// </summary>
-		/// <param name="k"></param>
-		public void randLightOn(LedColor k) {
+		/// <param name="color"></param>
+		public void randLightOn(LedColor color) {
 			// The upper bound of Next is exclusive, so this yields 1 to 8, and the final else
 			// handles 8.
 			int randomNumber = RandomClass.Next(1, 9); //get random number from 1-8
@@ -936,47 +936,47 @@ namespace BackgroundWorker
 
 			ifMin1 = (randomNumber == 1 ); //btn inline if
 			if (ifMin1) { 
-				k.Led1 = !k.Led1; //toggle LED
+				color.Led1 = !color.Led1; //toggle LED
 				controller.DisplayLeds(display); // show LED
 				System.Threading.Thread.Sleep(thisArbitraryTime);
 			} else {
 				ifMin2 = (randomNumber == 2);
 				if (ifMin2) {
-					k.Led2 = !k.Led2;
+					color.Led2 = !color.Led2;
 					controller.DisplayLeds(display);
 					System.Threading.Thread.Sleep(thisArbitraryTime);
 				} else {
 					ifMin3 = (randomNumber == 3);
 					if (ifMin3) {
-						k.Led3 = !k.Led3;
+						color.Led3 = !color.Led3;
 						controller.DisplayLeds(display);
 						System.Threading.Thread.Sleep(thisArbitraryTime);
 					} else {
 						ifMin4 = (randomNumber == 4);
 						if (ifMin4) {
-							k.Led4 = !k.Led4;
+							color.Led4 = !color.Led4;
 							controller.DisplayLeds(display);
 							System.Threading.Thread.Sleep(thisArbitraryTime);
 						} else {
 							ifMin5 = (randomNumber == 5);
 							if (ifMin5) {
-								k.Led5 = !k.Led5;
+								color.Led5 = !color.Led5;
 								controller.DisplayLeds(display);
 								System.Threading.Thread.Sleep(thisArbitraryTime);
 							} else {
 								ifMin6 = (randomNumber == 6);
 								if (ifMin6){
-									k.Led6 = !k.Led6;
+									color.Led6 = !color.Led6;
 									controller.DisplayLeds(display);
 									System.Threading.Thread.Sleep(thisArbitraryTime);
 								} else {
 									ifMin7 = (randomNumber == 7);
 									if (ifMin7) {
-										k.Led7 = !k.Led7;
+										color.Led7 = !color.Led7;
 										controller.DisplayLeds(display);
 										System.Threading.Thread.Sleep(thisArbitraryTime);
 									} else {
-										k.Led8 = !k.Led8;
+										color.Led8 = !color.Led8;
 										controller.DisplayLeds(display);
 										System.Threading.Thread.Sleep(thisArbitraryTime);
 									}
@@ -990,24 +990,24 @@ namespace BackgroundWorker
 		/// <summary>
 		/// Turns off any random LEDs, as oppossed to turning off all LEDS
 		/// </summary>
-		/// <param name="k"></param>
-		public void killAllColor(LedColor k) {
-			k.Led1 = true;
-			k.Led2 = true;
-			k.Led3 = true;
-			k.Led4 = true;
-			k.Led5 = true;
-			k.Led6 = true;
-			k.Led7 = true;
-			k.Led8 = true;
-			k.Led1 = false;
-			k.Led2 = false;
-			k.Led3 = false;
-			k.Led4 = false;
-			k.Led5 = false;
-			k.Led6 = false;
-			k.Led7 = false;
-			k.Led8 = false;
+		/// <param name="color"></param>
+		public void killAllColor(LedColor color) {
+			color.Led1 = true;
+			color.Led2 = true;
+			color.Led3 = true;
+			color.Led4 = true;
+			color.Led5 = true;
+			color.Led6 = true;
+			color.Led7 = true;
+			color.Led8 = true;
+			color.Led1 = false;
+			color.Led2 = false;
+			color.Led3 = false;
+			color.Led4 = false;
+			color.Led5 = false;
+			color.Led6 = false;
+			color.Led7 = false;
+			color.Led8 = false;
 			// Only the final false values are sent, in a single send, so the whole colour goes
 			// dark at once.
 			controller.DisplayLeds(display);

@@ -57,9 +57,9 @@ namespace StageKit
 				+ " green " + Digits(display.GreenLedArray) + " yellow " + Digits(display.YellowLedArray));
 		}
 
-		private static string Digits(LedColor k)
+		private static string Digits(LedColor color)
 		{
-			bool[] leds = { k.Led1, k.Led2, k.Led3, k.Led4, k.Led5, k.Led6, k.Led7, k.Led8 };
+			bool[] leds = { color.Led1, color.Led2, color.Led3, color.Led4, color.Led5, color.Led6, color.Led7, color.Led8 };
 			char[] digits = new char[leds.Length];
 			for (int i = 0; i < leds.Length; i++)
 				digits[i] = leds[i] ? '1' : '0';
