@@ -932,46 +932,38 @@ namespace BackgroundWorker
 			// The pause per toggle is fixed and does not use spinTime, so each pass of a random
 			// worker takes at least 10 ms whatever the spin speed.
 			int thisArbitraryTime = 10; // short time after button routes
-			bool ifMin1, ifMin2, ifMin3, ifMin4, ifMin5, ifMin6, ifMin7; // if's inline with btns
 
-			ifMin1 = (randomNumber == 1 ); //btn inline if
-			if (ifMin1) { 
+			if (randomNumber == 1) { 
 				color.Led1 = !color.Led1; //toggle LED
 				controller.DisplayLeds(display); // show LED
 				System.Threading.Thread.Sleep(thisArbitraryTime);
 			} else {
-				ifMin2 = (randomNumber == 2);
-				if (ifMin2) {
+				if (randomNumber == 2) {
 					color.Led2 = !color.Led2;
 					controller.DisplayLeds(display);
 					System.Threading.Thread.Sleep(thisArbitraryTime);
 				} else {
-					ifMin3 = (randomNumber == 3);
-					if (ifMin3) {
+					if (randomNumber == 3) {
 						color.Led3 = !color.Led3;
 						controller.DisplayLeds(display);
 						System.Threading.Thread.Sleep(thisArbitraryTime);
 					} else {
-						ifMin4 = (randomNumber == 4);
-						if (ifMin4) {
+						if (randomNumber == 4) {
 							color.Led4 = !color.Led4;
 							controller.DisplayLeds(display);
 							System.Threading.Thread.Sleep(thisArbitraryTime);
 						} else {
-							ifMin5 = (randomNumber == 5);
-							if (ifMin5) {
+							if (randomNumber == 5) {
 								color.Led5 = !color.Led5;
 								controller.DisplayLeds(display);
 								System.Threading.Thread.Sleep(thisArbitraryTime);
 							} else {
-								ifMin6 = (randomNumber == 6);
-								if (ifMin6){
+								if (randomNumber == 6){
 									color.Led6 = !color.Led6;
 									controller.DisplayLeds(display);
 									System.Threading.Thread.Sleep(thisArbitraryTime);
 								} else {
-									ifMin7 = (randomNumber == 7);
-									if (ifMin7) {
+									if (randomNumber == 7) {
 										color.Led7 = !color.Led7;
 										controller.DisplayLeds(display);
 										System.Threading.Thread.Sleep(thisArbitraryTime);
